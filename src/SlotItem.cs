@@ -1,0 +1,6 @@
+/// <summary>
+/// Held by reference: copies of a Slot share one SlotItem.
+/// </summary>
+public class SlotItem
+{
+}
